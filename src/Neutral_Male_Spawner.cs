@@ -37,11 +37,9 @@ public class Neutral_Male_Spawner : MonoBehaviour
 
     public virtual void Spawn()
     {
-        float x = UnityEngine.Random.Range(transform.position.x - mobSpawnRadius, transform.position.x + mobSpawnRadius);
-        float y = transform.position.y;
         Vector3 position = transform.position;
         // x and z are drawn separately, so spawns fill a square; radius 5 at x 10 gives x 5 to 15.
-        Vector3 spawnPosition = new Vector3(x, y, UnityEngine.Random.Range(position.z - mobSpawnRadius, position.z + mobSpawnRadius));
+        Vector3 spawnPosition = new Vector3(UnityEngine.Random.Range(position.x - mobSpawnRadius, position.x + mobSpawnRadius), position.y, UnityEngine.Random.Range(position.z - mobSpawnRadius, position.z + mobSpawnRadius));
         UnityEngine.Object.Instantiate(mobPrefab, spawnPosition, transform.rotation);
     }
 }
